@@ -366,6 +366,7 @@ namespace KtoryCOMx
 
         private void tmrCheckComPorts_Tick(object sender, EventArgs e)
         {
+            refreshCOM();
         }
 
         private void cmbPortName_SelectedValueChanged(object sender, EventArgs e)

@@ -1,4 +1,5 @@
 using System.Configuration;
+using System.Linq;
 using System.Reflection;
 using Xunit;
 
@@ -23,9 +24,16 @@ namespace KtoryCOMx.Tests
             return (T)target.GetType().GetField(name, Any).GetValue(target);
         }
 
+        public static void Set(object target, string name, object value)
+        {
+            target.GetType().GetField(name, Any).SetValue(target, value);
+        }
+
         public static object Call(object target, string name, params object[] args)
         {
-            return target.GetType().GetMethod(name, Any).Invoke(target, args);
+            return target.GetType().GetMethods(Any)
+                .Single(m => m.Name == name && m.GetParameters().Length == args.Length)
+                .Invoke(target, args);
         }
 
         public static ApplicationSettingsBase NewSettings()
