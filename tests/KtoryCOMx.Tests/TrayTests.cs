@@ -53,8 +53,8 @@ namespace KtoryCOMx.Tests
                 Assert.Equal(FormWindowState.Normal, form.WindowState);
                 Assert.True(form.ShowInTaskbar);
 
-                // Mono loses the minimised state when ShowInTaskbar recreates the window inside
-                // FormClosing, so this path is checked by its taskbar and tray state.
+                // Mono reports Normal once ShowInTaskbar recreates the window inside FormClosing,
+                // so this path is checked by its taskbar and tray state.
                 tray.Visible = false;
                 form.Close();
                 Assert.False(form.IsDisposed);
