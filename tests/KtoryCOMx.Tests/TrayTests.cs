@@ -1,3 +1,6 @@
+using System;
+using System.Reflection;
+using System.Runtime.InteropServices;
 using System.Windows.Forms;
 using MetroFramework.Controls;
 using Xunit;
@@ -10,11 +13,34 @@ namespace KtoryCOMx.Tests
         // The window manager applies a window state after the program asks for it.
         static void PumpUntil(System.Func<bool> done)
         {
-            for (int i = 0; i < 40 && !done(); i++)
+            for (int i = 0; i < 100 && !done(); i++)
             {
                 Application.DoEvents();
                 System.Threading.Thread.Sleep(50);
             }
+        }
+
+        [DllImport("libX11")]
+        static extern IntPtr XInternAtom(IntPtr display, string name, bool onlyIfExists);
+
+        [DllImport("libX11")]
+        static extern int XGetWindowProperty(IntPtr display, IntPtr window, IntPtr property, IntPtr offset, IntPtr length,
+            bool delete, IntPtr type, out IntPtr actualType, out int format, out IntPtr items, out IntPtr after, out IntPtr data);
+
+        // Mono reads the window state from _NET_WM_STATE, which it rewrites itself when ShowInTaskbar
+        // recreates the window, and may so drop the window manager's "hidden". The window manager's own
+        // WM_STATE on Mono's top-level window tells whether the window is really iconic.
+        static bool Iconic(Form form)
+        {
+            var winForms = typeof(Form).Assembly;
+            var display = (IntPtr)winForms.GetType("System.Windows.Forms.XplatUIX11")
+                .GetField("DisplayHandle", BindingFlags.Static | BindingFlags.NonPublic).GetValue(null);
+            var hwnd = winForms.GetType("System.Windows.Forms.Hwnd").GetMethod("ObjectFromHandle").Invoke(null, new object[] { form.Handle });
+            var window = Get<IntPtr>(hwnd, "whole_window");
+            var wmState = XInternAtom(display, "WM_STATE", false);
+            XGetWindowProperty(display, window, wmState, IntPtr.Zero, (IntPtr)1, false, wmState,
+                out _, out _, out IntPtr items, out _, out IntPtr data);
+            return items != IntPtr.Zero && Marshal.ReadIntPtr(data) == (IntPtr)3;
         }
 
         [Fact]
@@ -42,22 +68,26 @@ namespace KtoryCOMx.Tests
             var tray = Get<NotifyIcon>(form, "notifyIcon1");
             try
             {
-                Get<MetroButton>(form, "btnMinimalize").PerformClick();
-                PumpUntil(() => form.WindowState == FormWindowState.Minimized);
-                Assert.Equal(FormWindowState.Minimized, form.WindowState);
+                Get<ToolStripMenuItem>(form, "pokażToolStripMenuItem").PerformClick();
+                PumpUntil(() => !Iconic(form));
+                Assert.False(Iconic(form));
+                Assert.Equal(FormWindowState.Normal, form.WindowState);
+                Assert.True(form.ShowInTaskbar);
+
+                tray.Visible = false;
+                form.Close();
+                PumpUntil(() => Iconic(form));
+                Assert.False(form.IsDisposed);
+                Assert.True(Iconic(form));
                 Assert.False(form.ShowInTaskbar);
                 Assert.True(tray.Visible);
 
                 Get<ToolStripMenuItem>(form, "pokażToolStripMenuItem").PerformClick();
-                PumpUntil(() => form.WindowState == FormWindowState.Normal);
-                Assert.Equal(FormWindowState.Normal, form.WindowState);
-                Assert.True(form.ShowInTaskbar);
-
-                // Mono reports Normal once ShowInTaskbar recreates the window inside FormClosing,
-                // so this path is checked by its taskbar and tray state.
+                PumpUntil(() => !Iconic(form));
                 tray.Visible = false;
-                form.Close();
-                Assert.False(form.IsDisposed);
+                Get<MetroButton>(form, "btnMinimalize").PerformClick();
+                PumpUntil(() => Iconic(form));
+                Assert.True(Iconic(form));
                 Assert.False(form.ShowInTaskbar);
                 Assert.True(tray.Visible);
             }
