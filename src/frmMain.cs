@@ -171,14 +171,14 @@ namespace KtoryCOMx
         {
             RefreshComPortList();
 
-            // Must run after the refresh. The change handler compares against the count from
-            // before the refresh to decide whether a port was added.
-            numberOfItemsCmb = cmbPortName.Items.Count;
-
             // When the last port disappears, the selection logic returns null and the caller skips
             // the refill. This clears the stale names instead.
             if (numberOfAllPorts<1)
                 cmbPortName.Items.Clear();
+
+            // Must run after the refresh and the clear. The change handler compares against the
+            // count from before the refresh to decide whether a port was added.
+            numberOfItemsCmb = cmbPortName.Items.Count;
         }
 
 

@@ -1,5 +1,8 @@
 using System;
+using System.IO;
 using System.Linq;
+using System.Runtime.InteropServices;
+using System.Threading;
 using System.Windows.Forms;
 using MetroFramework.Controls;
 using Xunit;
@@ -76,6 +79,67 @@ namespace KtoryCOMx.Tests
             {
                 form.Dispose();
             }
+        }
+
+        [DllImport("libc", SetLastError = true)]
+        static extern int unshare(int flags);
+
+        [DllImport("libc", SetLastError = true)]
+        static extern int mount(string source, string target, string type, ulong flags, IntPtr data);
+
+        // Runs the test on a thread with a mount namespace of its own and an empty /dev, where Mono
+        // finds serial ports only as the files the test creates there (root only).
+        static void OnThreadWithOwnDev(Action test)
+        {
+            Exception failure = null;
+            var thread = new Thread(() =>
+            {
+                try
+                {
+                    if (unshare(0x20000) != 0 || mount(null, "/", null, 0x44000, IntPtr.Zero) != 0
+                        || mount("tmpfs", "/dev", "tmpfs", 0, IntPtr.Zero) != 0)
+                        throw new InvalidOperationException("No /dev of its own: errno " + Marshal.GetLastWin32Error());
+                    test();
+                }
+                catch (Exception e) { failure = e; }
+            });
+            thread.Start();
+            thread.Join();
+            if (failure != null)
+                throw new Exception(failure.Message, failure);
+        }
+
+        [Fact]
+        public void LastPortUnpluggedEmptiesListWithoutBalloonAndPluggingItBackNamesIt()
+        {
+            OnThreadWithOwnDev(() =>
+            {
+                var form = Start();
+                try
+                {
+                    Get<MetroCheckBox>(form, "chbShowPopup").Checked = true;
+                    var combo = Get<MetroComboBox>(form, "cmbPortName");
+                    var tray = Get<NotifyIcon>(form, "notifyIcon1");
+                    File.WriteAllText(GonePort, "");
+                    Call(form, "refreshCOM");
+
+                    File.Delete(GonePort);
+                    tray.BalloonTipTitle = "";
+                    Call(form, "refreshCOM");
+                    Assert.Empty(combo.Items);
+                    Assert.Equal("", tray.BalloonTipTitle);
+
+                    File.WriteAllText(GonePort, "");
+                    Call(form, "refreshCOM");
+                    Assert.Equal(GonePort, combo.SelectedItem);
+                    Assert.Equal("Wykryto nowy port COM:", tray.BalloonTipTitle);
+                    Assert.Equal(GonePort, tray.BalloonTipText);
+                }
+                finally
+                {
+                    form.Dispose();
+                }
+            });
         }
 
         [Fact]
