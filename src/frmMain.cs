@@ -339,22 +339,22 @@ namespace KtoryCOMx
                 // PreviousPortNames is read again here; the combo still holds the old items
                 // because the caller clears it only after this returns.
                 var newPorts = SerialPort.GetPortNames().Except(PreviousPortNames).OrderBy(a => a);
-                var firstNewPort = newPorts.LastOrDefault();
+                var lastNewPort = newPorts.LastOrDefault();
                 // When a port is open, its current selection wins over a new port. Otherwise the
                 // new port wins.
                 if (PortOpen)
                 {
                     if (ports.Contains(CurrentSelection))
                         selectedPort = CurrentSelection;
-                    else if (!string.IsNullOrEmpty(firstNewPort))
-                        selectedPort = firstNewPort;
+                    else if (!string.IsNullOrEmpty(lastNewPort))
+                        selectedPort = lastNewPort;
                     else
                         selectedPort = ports.LastOrDefault();
                 }
                 else
                 {
-                    if (!string.IsNullOrEmpty(firstNewPort))
-                        selectedPort = firstNewPort;
+                    if (!string.IsNullOrEmpty(lastNewPort))
+                        selectedPort = lastNewPort;
                     else if (ports.Contains(CurrentSelection))
                         selectedPort = CurrentSelection;
                     else
