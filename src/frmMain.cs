@@ -80,7 +80,7 @@ namespace KtoryCOMx
             settings.startWithSystem = chbStartWithSystem.Checked;
             settings.Save();
             if (chbStartWithSystem.Checked)
-                ktoryCOMApp.SetValue("KtoryCOM", Application.ExecutablePath.ToString());
+                ktoryCOMApp.SetValue("KtoryCOM", Application.ExecutablePath);
             else
                 ktoryCOMApp.DeleteValue("KtoryCOM", false);
         }
